@@ -1,0 +1,31 @@
+using System.Windows.Markup;
+using System.Windows.Shapes;
+
+using Pathways.Elements;
+using Pathways.UI.Builders;
+using Pathways.UI.Controls;
+
+namespace Pathways.UI.Shapes
+{
+    public class SarcoplasmicReticulum : CustomShapeControlBase
+    {
+        public SarcoplasmicReticulum(IShapeElement element) : base(element)
+        {
+        }
+
+        protected override Shape CreateShape(IGraphics graphics)
+        {
+            // A missing key makes the lookup return null; a resource that isn't a Shape makes the
+            // cast throw.
+            return (Shape)Shapes["SarcoplasmicReticulumShape"];
+        }
+    }
+
+    public class SarcoplasmicReticulumShapeControlBuilder : IShapeControlBuilder
+    {
+        public ShapeControlBase BuildControl(IShapeElement element)
+        {
+            return new SarcoplasmicReticulum(element);
+        }
+    }
+}
