@@ -42,8 +42,8 @@ namespace Pathways.UI.Shapes
 
             sb.AddArc(endX, endY, d, centerY, (byte)sweepDirection);
 
-            // Example for a 100 by 60 element: the path starts at (100,30) and the arc ends at the
-            // centre (50,30), with radii d and 30.
+            // Example for a 100 by 60 element: the path starts at (100,30) and the arc runs through
+            // (50,60) to (0,30), with radii 50 and 30.
             return sb.GetPath(graphics.Width, graphics.Height);
         }
     }

@@ -14,13 +14,14 @@ namespace Pathways.UI.Shapes
         }
 
         /// <summary>
-        /// A 30 degree start puts a flat edge at the top and bottom rather than a corner.
+        /// A start of 0 puts the corners at 0, 60, ... 300 degrees, so a flat edge is at the top and
+        /// bottom rather than a corner.
         /// </summary>
         protected override double InitialAngle
         {
             get
             {
-                return 30;
+                return 0;
             }
         }
 

@@ -25,9 +25,9 @@ namespace Pathways.UI.Shapes
             // The corners are inset by the line thickness so the stroke stays within the bounds,
             // and the tip points right.
             polygon.Points.Add(new Point(lineThickness, lineThickness));
-            // For 100 by 40 with thickness 2, the corners are (2,2), (98,20) and (2,40).
+            // For 100 by 40 with thickness 2, the corners are (2,2), (98,20) and (2,38).
             polygon.Points.Add(new Point(graphics.Width - lineThickness, graphics.Height / 2));
-            polygon.Points.Add(new Point(lineThickness, graphics.Height));
+            polygon.Points.Add(new Point(lineThickness, graphics.Height - lineThickness));
             polygon.Width = graphics.Width;
             polygon.Height = graphics.Height;
             return polygon;
