@@ -38,10 +38,11 @@ namespace ShapeGallery
                 new SarcoplasmicReticulumShapeControlBuilder(), new TriangleShapeControlBuilder()
             };
 
+            var element = new Element();
             var panel = new WrapPanel();
             foreach (var builder in builders)
             {
-                var control = builder.BuildControl(new Element());
+                var control = builder.BuildControl(element);
                 control.Background = Brushes.LightSteelBlue;
                 control.Margin = new Thickness(10);
                 panel.Children.Add(control);
