@@ -26,21 +26,21 @@ namespace Pathways.UI.Shapes
         {
             var sb = new ShapeBuilder();
 
-            int d = 0;
+            int inset = 0;
             var centerX = graphics.Width/2;
             var centerY = graphics.Height/2;
 
-            var startX = graphics.Width - d;
+            var startX = graphics.Width - inset;
             var startY = centerY;
             sb.AddMoveTo(startX, startY);
 
             // Passed as the arc's sweep flag; 1 and 0 are the only values the path syntax accepts
             // there.
-            int sweepDirection = 1;
-            double endX = centerX - d;
-            double endY = centerY - d;
+            byte sweepDirection = 1;
+            double radiusX = centerX - inset;
+            double radiusY = centerY - inset;
 
-            sb.AddArc(endX, endY, d, centerY, (byte)sweepDirection);
+            sb.AddArc(radiusX, radiusY, inset, centerY, sweepDirection);
 
             // Example for a 100 by 60 element: the path starts at (100,30) and the arc runs through
             // (50,60) to (0,30), with radii 50 and 30.
