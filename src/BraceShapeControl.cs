@@ -31,7 +31,7 @@ namespace Pathways.UI.Shapes
             var centerY = graphics.Height/2;
             var middleX1 = centerX - graphics.Width/4;
             var middleX2 = centerX + graphics.Width/4;
-            var middleY = graphics.Height/2;
+            var radiusY = graphics.Height/2;
             var radiusX = graphics.Width/4;
 
             var startPoint = new Point(thickness, graphics.Height - thickness);
@@ -46,10 +46,10 @@ namespace Pathways.UI.Shapes
 
             // The sweep flags run 1, 0, 0, 1 so the outer arcs bend opposite to the inner ones,
             // which gives the brace its shape.
-            sb.AddArc(radiusX, middleY, middlePoint1, 1);
-            sb.AddArc(radiusX, middleY, middlePoint2, 0);
-            sb.AddArc(radiusX, middleY, middlePoint3, 0);
-            sb.AddArc(radiusX, middleY, endPoint, 1);
+            sb.AddArc(radiusX, radiusY, middlePoint1, 1);
+            sb.AddArc(radiusX, radiusY, middlePoint2, 0);
+            sb.AddArc(radiusX, radiusY, middlePoint3, 0);
+            sb.AddArc(radiusX, radiusY, endPoint, 1);
 
             return sb.GetPath(graphics.Width, graphics.Height);
         }

@@ -31,9 +31,9 @@ namespace Pathways.UI.Shapes
             var center = new Point(graphics.Width / 2, graphics.Height / 2);
             // Radii are 0.7 of half the size; for 100 by 60 the ellipse has radii 35 and 21 around
             // (50,30).
-            var width = graphics.Width / 2 * CircleScaleFactor;
-            var height = graphics.Height / 2 * CircleScaleFactor;
-            return new EllipseGeometry(center, width, height);
+            var radiusX = graphics.Width / 2 * CircleScaleFactor;
+            var radiusY = graphics.Height / 2 * CircleScaleFactor;
+            return new EllipseGeometry(center, radiusX, radiusY);
         }
 
         private static LineGeometry CreateLineGeometry(IRectAttributes graphics)
