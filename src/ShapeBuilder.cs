@@ -12,7 +12,7 @@ namespace Pathways.UI.Shapes
         /// Path segments in drawing order; a MoveTo must be added before any arc so the figure has
         /// a start point.
         /// </summary>
-        readonly List<string> _elements = new List<string>();
+        readonly List<string> _segments = new List<string>();
 
         private const string ArcStringFormat = "A{0},{1} 0 0 {2} {3},{4}";
         private const string MoveToStringFormat = "M{0},{1}";
@@ -28,15 +28,14 @@ namespace Pathways.UI.Shapes
             // under any user locale.
             var pathString = string.Format(CultureInfo.InvariantCulture, pathStringTemplate, xaml2006, width, height, geometryString);
             // Every call parses the markup again and returns a new Path.
-            var path = (Path)XamlReader.Parse(pathString);
-            return path;
+            return (Path)XamlReader.Parse(pathString);
         }
 
 
         private string GetPathGeometryData()
         {
             // Segments are separated by spaces in the order they were added.
-            return string.Join(" ", _elements).Trim();
+            return string.Join(" ", _segments).Trim();
         }
 
 
@@ -48,7 +47,7 @@ namespace Pathways.UI.Shapes
         public void AddArc(double radiusX, double radiusY, double x, double y, byte direction)
         {
             string arcDataString = FormatArcString(radiusX, radiusY, x, y, direction);
-            _elements.Add(arcDataString);
+            _segments.Add(arcDataString);
         }
 
         private static string FormatArcString(double radiusX, double radiusY, double x, double y, byte direction)
@@ -68,13 +67,13 @@ namespace Pathways.UI.Shapes
         public void AddMoveTo(double x, double y)
         {
             string moveDataString = FormatMoveToString(x, y);
-            _elements.Add(moveDataString);
+            _segments.Add(moveDataString);
         }
 
         public void AddMoveTo(Point point)
         {
             var moveDataString = FormatMoveToString(point);
-            _elements.Add(moveDataString);
+            _segments.Add(moveDataString);
         }
 
         private static string FormatMoveToString(double x, double y)
