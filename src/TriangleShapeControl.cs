@@ -28,8 +28,6 @@ namespace Pathways.UI.Shapes
             // For 100 by 40 with thickness 2, the corners are (2,2), (98,20) and (2,38).
             polygon.Points.Add(new Point(graphics.Width - lineThickness, graphics.Height / 2));
             polygon.Points.Add(new Point(lineThickness, graphics.Height - lineThickness));
-            polygon.Width = graphics.Width;
-            polygon.Height = graphics.Height;
             return polygon;
         }
     }
